@@ -1130,5 +1130,410 @@ namespace renrotec.web.linq
 		}
 	}
 
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="RenroTec.tblCoursePolls")]
+	public class tblCoursePoll : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _id;
+		
+		private System.Guid _courseId;
+		
+		private EntityRef<tblCourse> _tblCourse;
+		
+		public tblCoursePoll()
+		{
+			this._tblCourse = default(EntityRef<tblCourse>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_courseId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid courseId
+		{
+			get
+			{
+				return this._courseId;
+			}
+			set
+			{
+				if ((this._courseId != value))
+				{
+					if (this._tblCourse.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._courseId = value;
+					this.SendPropertyChanged("courseId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCourse_tblCoursePoll", Storage="_tblCourse", ThisKey="courseId", OtherKey="id", IsForeignKey=true)]
+		public tblCourse tblCourse
+		{
+			get
+			{
+				return this._tblCourse.Entity;
+			}
+			set
+			{
+				tblCourse previousValue = this._tblCourse.Entity;
+				if (((previousValue != value) 
+							|| (this._tblCourse.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblCourse.Entity = null;
+						previousValue.tblCoursePolls.Remove(this);
+					}
+					this._tblCourse.Entity = value;
+					if ((value != null))
+					{
+						value.tblCoursePolls.Add(this);
+						this._courseId = value.id;
+					}
+					else
+					{
+						this._courseId = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblCourse");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="RenroTec.tblAbstractGoals")]
+	public class tblAbstractGoal : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _id;
+
+		private EntitySet<tblCourse> _tblCourses;
+
+		public tblAbstractGoal()
+		{
+			this._tblCourses = new EntitySet<tblCourse>(new Action<tblCourse>(this.attach_tblCourses), new Action<tblCourse>(this.detach_tblCourses));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblAbstractGoal_tblCourse", Storage="_tblCourses", ThisKey="id", OtherKey="goalId")]
+		public EntitySet<tblCourse> tblCourses
+		{
+			get
+			{
+				return this._tblCourses;
+			}
+			set
+			{
+				this._tblCourses.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tblCourses(tblCourse entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblAbstractGoal = this;
+		}
+		
+		private void detach_tblCourses(tblCourse entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblAbstractGoal = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="RenroTec.tblCourseObjectives")]
+	public class tblCourseObjective : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _id;
+
+		private EntitySet<tblCourseTopic> _tblCourseTopics;
+
+		public tblCourseObjective()
+		{
+			this._tblCourseTopics = new EntitySet<tblCourseTopic>(new Action<tblCourseTopic>(this.attach_tblCourseTopics), new Action<tblCourseTopic>(this.detach_tblCourseTopics));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCourseObjective_tblCourseTopic", Storage="_tblCourseTopics", ThisKey="id", OtherKey="objectiveId")]
+		public EntitySet<tblCourseTopic> tblCourseTopics
+		{
+			get
+			{
+				return this._tblCourseTopics;
+			}
+			set
+			{
+				this._tblCourseTopics.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tblCourseTopics(tblCourseTopic entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblCourseObjective = this;
+		}
+		
+		private void detach_tblCourseTopics(tblCourseTopic entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblCourseObjective = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Users")]
+	public class aspnet_User : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _UserId;
+
+		private EntitySet<tblCourse> _tblCourses;
+
+		private EntitySet<tblCourseTopic> _tblCourseTopics;
+
+		private EntitySet<tblCourseTopicMaterial> _tblCourseTopicMaterials;
+
+		public aspnet_User()
+		{
+			this._tblCourses = new EntitySet<tblCourse>(new Action<tblCourse>(this.attach_tblCourses), new Action<tblCourse>(this.detach_tblCourses));
+			this._tblCourseTopics = new EntitySet<tblCourseTopic>(new Action<tblCourseTopic>(this.attach_tblCourseTopics), new Action<tblCourseTopic>(this.detach_tblCourseTopics));
+			this._tblCourseTopicMaterials = new EntitySet<tblCourseTopicMaterial>(new Action<tblCourseTopicMaterial>(this.attach_tblCourseTopicMaterials), new Action<tblCourseTopicMaterial>(this.detach_tblCourseTopicMaterials));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid UserId
+		{
+			get
+			{
+				return this._UserId;
+			}
+			set
+			{
+				if ((this._UserId != value))
+				{
+					this.SendPropertyChanging();
+					this._UserId = value;
+					this.SendPropertyChanged("UserId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="aspnet_User_tblCourse", Storage="_tblCourses", ThisKey="UserId", OtherKey="userId")]
+		public EntitySet<tblCourse> tblCourses
+		{
+			get
+			{
+				return this._tblCourses;
+			}
+			set
+			{
+				this._tblCourses.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="aspnet_User_tblCourseTopic", Storage="_tblCourseTopics", ThisKey="UserId", OtherKey="userId")]
+		public EntitySet<tblCourseTopic> tblCourseTopics
+		{
+			get
+			{
+				return this._tblCourseTopics;
+			}
+			set
+			{
+				this._tblCourseTopics.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="aspnet_User_tblCourseTopicMaterial", Storage="_tblCourseTopicMaterials", ThisKey="UserId", OtherKey="userId")]
+		public EntitySet<tblCourseTopicMaterial> tblCourseTopicMaterials
+		{
+			get
+			{
+				return this._tblCourseTopicMaterials;
+			}
+			set
+			{
+				this._tblCourseTopicMaterials.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_tblCourses(tblCourse entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = this;
+		}
+		
+		private void detach_tblCourses(tblCourse entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = null;
+		}
+		
+		private void attach_tblCourseTopics(tblCourseTopic entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = this;
+		}
+		
+		private void detach_tblCourseTopics(tblCourseTopic entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = null;
+		}
+		
+		private void attach_tblCourseTopicMaterials(tblCourseTopicMaterial entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = this;
+		}
+		
+		private void detach_tblCourseTopicMaterials(tblCourseTopicMaterial entity)
+		{
+			this.SendPropertyChanging();
+			entity.aspnet_User = null;
+		}
+	}
+
 }
 #pragma warning restore 1591
